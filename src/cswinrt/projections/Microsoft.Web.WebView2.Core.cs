@@ -2,6 +2,8 @@
 
 namespace ABI.Microsoft.Web.WebView2.Core
 {
+    using WinRT = global::WinRT;
+
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     internal sealed class CoreWebView2ProcessFailedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
@@ -31,6 +33,48 @@ namespace ABI.Microsoft.Web.WebView2.Core
     internal sealed class CoreWebView2WebMessageReceivedEventArgsRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
     {
         public override object CreateInstance(global::WinRT.IInspectable inspectable) => new global::Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs(inspectable.ObjRef);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public static class ICoreWebView2Methods
+    {
+        public static global::System.Guid IID { get; } = typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2).GUID;
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public static class ICoreWebView2ControllerOptionsMethods
+    {
+        public static global::System.Guid IID { get; } = typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2ControllerOptions).GUID;
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public static class ICoreWebView2EnvironmentMethods
+    {
+        public static global::System.Guid IID { get; } = typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2Environment).GUID;
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public static class ICoreWebView2NavigationCompletedEventArgsMethods
+    {
+        public static global::System.Guid IID { get; } = typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2NavigationCompletedEventArgs).GUID;
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public static class ICoreWebView2NavigationStartingEventArgsMethods
+    {
+        public static global::System.Guid IID { get; } = typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2NavigationStartingEventArgs).GUID;
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public static class ICoreWebView2ProcessFailedEventArgsMethods
+    {
+        public static global::System.Guid IID { get; } = typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2ProcessFailedEventArgs).GUID;
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public static class ICoreWebView2WebMessageReceivedEventArgsMethods
+    {
+        public static global::System.Guid IID { get; } = typeof(global::Microsoft.Web.WebView2.Core.ICoreWebView2WebMessageReceivedEventArgs).GUID;
     }
 }
 
@@ -266,5 +310,214 @@ namespace Microsoft.Web.WebView2.Core
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
+    }
+
+    [global::WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgs))]
+    [ABI.Microsoft.Web.WebView2.Core.CoreWebView2NavigationStartingEventArgsRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(ICoreWebView2NavigationStartingEventArgs))]
+    public sealed class CoreWebView2NavigationStartingEventArgs :
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
+        global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider,
+        global::System.IEquatable<CoreWebView2NavigationStartingEventArgs>
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        public static CoreWebView2NavigationStartingEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<CoreWebView2NavigationStartingEventArgs>.FromAbi(thisPtr);
+        internal CoreWebView2NavigationStartingEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2NavigationStartingEventArgsMethods.IID);
+        public static bool operator ==(CoreWebView2NavigationStartingEventArgs x, CoreWebView2NavigationStartingEventArgs y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(CoreWebView2NavigationStartingEventArgs x, CoreWebView2NavigationStartingEventArgs y) => !(x == y);
+        public bool Equals(CoreWebView2NavigationStartingEventArgs other) => this == other;
+        public override bool Equals(object obj) => obj is CoreWebView2NavigationStartingEventArgs o && this == o;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        private bool IsOverridableInterface(global::System.Guid iid)
+        {
+            return false;
+        }
+
+        unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            var _ = IsOverridableInterface(iid);
+            if (global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+
+    [global::WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgs))]
+    [ABI.Microsoft.Web.WebView2.Core.CoreWebView2ProcessFailedEventArgsRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(ICoreWebView2ProcessFailedEventArgs))]
+    public sealed class CoreWebView2ProcessFailedEventArgs :
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
+        global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider,
+        global::System.IEquatable<CoreWebView2ProcessFailedEventArgs>
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        public static CoreWebView2ProcessFailedEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<CoreWebView2ProcessFailedEventArgs>.FromAbi(thisPtr);
+        internal CoreWebView2ProcessFailedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2ProcessFailedEventArgsMethods.IID);
+        public static bool operator ==(CoreWebView2ProcessFailedEventArgs x, CoreWebView2ProcessFailedEventArgs y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(CoreWebView2ProcessFailedEventArgs x, CoreWebView2ProcessFailedEventArgs y) => !(x == y);
+        public bool Equals(CoreWebView2ProcessFailedEventArgs other) => this == other;
+        public override bool Equals(object obj) => obj is CoreWebView2ProcessFailedEventArgs o && this == o;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        private bool IsOverridableInterface(global::System.Guid iid)
+        {
+            return false;
+        }
+
+        unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            var _ = IsOverridableInterface(iid);
+            if (global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+
+    [global::WinRT.WindowsRuntimeType("Microsoft.Web.WebView2.Core")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(ABI.Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgs))]
+    [ABI.Microsoft.Web.WebView2.Core.CoreWebView2WebMessageReceivedEventArgsRcwFactory]
+    [global::WinRT.ProjectedRuntimeClass(typeof(ICoreWebView2WebMessageReceivedEventArgs))]
+    public sealed class CoreWebView2WebMessageReceivedEventArgs :
+        global::System.Runtime.InteropServices.ICustomQueryInterface,
+        global::WinRT.IWinRTObject,
+        global::System.Runtime.InteropServices.IDynamicInterfaceCastable,
+        global::System.Runtime.InteropServices.Marshalling.IUnmanagedVirtualMethodTableProvider,
+        global::System.IEquatable<CoreWebView2WebMessageReceivedEventArgs>
+    {
+        private readonly global::WinRT.IObjectReference _inner;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private volatile global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
+        private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+        public static CoreWebView2WebMessageReceivedEventArgs FromAbi(nint thisPtr) => thisPtr == default ? null : global::WinRT.MarshalInspectable<CoreWebView2WebMessageReceivedEventArgs>.FromAbi(thisPtr);
+        internal CoreWebView2WebMessageReceivedEventArgs(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.Microsoft.Web.WebView2.Core.ICoreWebView2WebMessageReceivedEventArgsMethods.IID);
+        public static bool operator ==(CoreWebView2WebMessageReceivedEventArgs x, CoreWebView2WebMessageReceivedEventArgs y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
+        public static bool operator !=(CoreWebView2WebMessageReceivedEventArgs x, CoreWebView2WebMessageReceivedEventArgs y) => !(x == y);
+        public bool Equals(CoreWebView2WebMessageReceivedEventArgs other) => this == other;
+        public override bool Equals(object obj) => obj is CoreWebView2WebMessageReceivedEventArgs o && this == o;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> MakeQueryInterfaceCache()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _queryInterfaceCache, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference>(), null);
+            return _queryInterfaceCache;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _queryInterfaceCache ?? MakeQueryInterfaceCache();
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> MakeAdditionalTypeData()
+        {
+            global::System.Threading.Interlocked.CompareExchange(ref _additionalTypeData, new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>(), null);
+            return _additionalTypeData;
+        }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
+
+        private bool IsOverridableInterface(global::System.Guid iid)
+        {
+            return false;
+        }
+
+        unsafe global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = default;
+            var _ = IsOverridableInterface(iid);
+            if (global::WinRT.Interop.IID.IID_IInspectable == iid)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            }
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+            {
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            }
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+    }
+
+    [global::System.Runtime.InteropServices.Guid("3A3F559A-E5E9-5338-BB67-4EB0504A4F14")]
+    internal interface ICoreWebView2
+    {
+    }
+
+    [global::System.Runtime.InteropServices.Guid("3337E821-3606-5A0E-8E2F-0C1E57D743F7")]
+    internal interface ICoreWebView2ControllerOptions
+    {
+    }
+
+    [global::System.Runtime.InteropServices.Guid("D8CC7831-B783-556B-B9CE-899C1E95D585")]
+    internal interface ICoreWebView2Environment
+    {
+    }
+
+    [global::System.Runtime.InteropServices.Guid("4865E238-036A-5664-95A3-447EC44CF498")]
+    internal interface ICoreWebView2NavigationCompletedEventArgs
+    {
+    }
+
+    [global::System.Runtime.InteropServices.Guid("548D23D3-FEA3-5616-BD05-AE08066C86D3")]
+    internal interface ICoreWebView2NavigationStartingEventArgs
+    {
+    }
+
+    [global::System.Runtime.InteropServices.Guid("25A8F8C9-D944-539D-AFA3-24172B48EF47")]
+    internal interface ICoreWebView2ProcessFailedEventArgs
+    {
+    }
+
+    [global::System.Runtime.InteropServices.Guid("EB066159-B725-5D5B-ADC8-F5D7B9290304")]
+    internal interface ICoreWebView2WebMessageReceivedEventArgs
+    {
     }
 }
